@@ -80,7 +80,7 @@ namespace UnityEngine {
 			time += deltaTime;
 			Time.deltaTime = deltaTime;
 			Wake();
-			foreach (MonoBehaviour behaviour in Behaviours().Where(behaviour => !behaviour.started)) {
+			foreach (MonoBehaviour behaviour in Live<MonoBehaviour>().Where(behaviour => !behaviour.started)) {
 				behaviour.started = true;
 				GameObject.Call(behaviour, "Start", null, out object result);
 				if (result is IEnumerator routine) behaviour.StartCoroutine(routine);
@@ -101,22 +101,25 @@ namespace UnityEngine {
 			doomed.Clear();
 		}
 
-		static IEnumerable<MonoBehaviour> Behaviours() {
-			return objects.Where(obj => obj.live).SelectMany(obj => obj.components.OfType<MonoBehaviour>()).ToList();
+		/// <summary>
+		/// The components of that type on the active objects of the scene.
+		/// </summary>
+		internal static List<T> Live<T>() where T : Component {
+			return objects.Where(obj => obj.live).SelectMany(obj => obj.components.OfType<T>()).ToList();
 		}
 
 		/// <summary>
 		/// Awake for each behaviour in the scene that has not had it.
 		/// </summary>
 		internal static void Wake() {
-			foreach (MonoBehaviour behaviour in Behaviours().Where(behaviour => !behaviour.awoken)) {
+			foreach (MonoBehaviour behaviour in Live<MonoBehaviour>().Where(behaviour => !behaviour.awoken)) {
 				behaviour.awoken = true;
 				GameObject.Call(behaviour, "Awake", null, out object result);
 			}
 		}
 
 		static void Send(string message) {
-			foreach (MonoBehaviour behaviour in Behaviours().Where(behaviour => behaviour.started)) {
+			foreach (MonoBehaviour behaviour in Live<MonoBehaviour>().Where(behaviour => behaviour.started)) {
 				if (behaviour.gameObject.live) GameObject.Call(behaviour, message, null, out object result);
 			}
 		}
@@ -136,7 +139,7 @@ namespace UnityEngine {
 		/// OnTriggerEnter with the other's collider; else each gets OnCollisionEnter.
 		/// </summary>
 		static void Collide() {
-			List<Collider> colliders = objects.Where(obj => obj.live).SelectMany(obj => obj.components.OfType<Collider>()).ToList();
+			List<Collider> colliders = Live<Collider>();
 			HashSet<(Collider, Collider)> now = new HashSet<(Collider, Collider)>();
 			foreach (Collider a in colliders) {
 				foreach (Collider b in colliders.Where(b => b.id > a.id && b.gameObject != a.gameObject)) {

@@ -30,7 +30,7 @@ public abstract class SceneTest {
 	/// The components of that type in the scene, on active objects.
 	/// </summary>
 	protected static T[] Find<T>() where T : Component {
-		return Engine.objects.Where(obj => obj.live).SelectMany(obj => obj.components.OfType<T>()).ToArray();
+		return Engine.Live<T>().ToArray();
 	}
 
 	/// <summary>
