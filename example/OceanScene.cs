@@ -32,6 +32,7 @@ public static class OceanScene {
 			Collider trigger = food.AddComponent<Collider>();
 			trigger.radius = 1.5f;
 			trigger.isTrigger = true;
+			food.AddComponent<Collider>().radius = 1;
 			food.AddComponent<pickup>().remains = Remains();
 		}
 		foreach (int x in new[] { -35, 20, 40 }) {

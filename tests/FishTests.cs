@@ -7,6 +7,7 @@ public class FishTests : SceneTest {
 	public void AFishHasANameAColourAScaleAndAHeadingThenSwimsAndTurnsOnACollision() {
 		Calm();
 		npc fish = Spawn(0, 20), other = Spawn(20, 20);
+		fish.transform.localEulerAngles = new Vector3(0, 0.5f, 0);
 		Run(frame);
 		Assert.Contains(fish.nameDisplay.text, shark.nameGenerator.fishNames.Cast<string>());
 		Assert.NotEqual(fish.renderer.material.color, other.renderer.material.color);
@@ -14,7 +15,7 @@ public class FishTests : SceneTest {
 		Assert.InRange(fish.transform.localScale.x, 0.5f, 1.5f);
 		Assert.Equal(fish.transform.localScale.x, fish.transform.localScale.z);
 		Assert.NotEqual(fish.transform.localScale.x, other.transform.localScale.x);
-		Assert.NotEqual(fish.transform.localEulerAngles.y, other.transform.localEulerAngles.y);
+		Assert.Equal(System.Math.Round(fish.transform.localEulerAngles.y), fish.transform.localEulerAngles.y);
 		Vector3 start = fish.transform.position;
 		Run(1);
 		Assert.Equal(3, Vector3.Distance(start, fish.transform.position), 1);

@@ -34,7 +34,7 @@ public class EndingTests : SceneTest {
 
 public class WorldTests : SceneTest {
 	[Fact]
-	public void APickupDriftsTurnsOnACollisionAndFeedsOnlyTheShark() {
+	public void APickupDriftsTurnsWhenItTouchesARockAndFeedsOnlyTheShark() {
 		spawner.npcsMax = 0;
 		pickup food = Find<pickup>()[0];
 		Run(frame);
@@ -43,13 +43,15 @@ public class WorldTests : SceneTest {
 		Run(1);
 		Assert.Equal(food.speed, Vector3.Distance(start, food.transform.position), 1);
 		float heading = food.transform.localEulerAngles.y;
-		Send(food, "OnCollisionEnter");
+		food.transform.position = Find<rock>()[0].transform.position;
+		Run(frame);
 		Assert.Equal((heading + 180) % 360, food.transform.localEulerAngles.y, 2);
 
 		Spawn(food.transform.position.x, food.transform.position.z);
 		Run(frame);
 		Assert.Equal(0, player.xp);
 		Assert.True(food);
+		Assert.Equal((heading + 180) % 360, food.transform.localEulerAngles.y, 2);
 		food.transform.position = player.transform.position;
 		Run(frame);
 		Assert.Equal(10, player.xp);
