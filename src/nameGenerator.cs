@@ -544,18 +544,18 @@ public class nameGenerator {
 	
 	/// <summary>
 	/// Range(0,101)&lt;33 is 33 of 101 values, so about a third of ranks get a prefix. In C# a null
-	/// string concatenates as empty, so a rank without a prefix starts with a space, for example "
-	/// Captain".
+	/// string concatenates as empty, so a rank without a prefix is the rank alone, for example
+	/// "Captain".
 	/// </summary>
 	string getRank(){
 		string rankOne = null;
 		string rankTwo =null;
 		
 		if(UnityEngine.Random.Range(0, 101)<33){
-			rankOne = getRandomString(rankPrefixes);
+			rankOne = getRandomString(rankPrefixes)+" ";
 		}
 		rankTwo = getRandomString(ranks);
-		return rankOne+" "+rankTwo;
+		return rankOne+rankTwo;
 	}
 	/// <summary>
 	/// Range(0,101)&lt;5 is 5 of 101 values, so about 5% of titles come from the fixed list. All

@@ -74,9 +74,8 @@ public class npcSpawner : MonoBehaviour {
 		
 		possibleNPCs.Add(npc01);
 		
-		// The loop is inclusive, so it places newMax + 1 fish: two or three with the default
-		// maxSpawnAtOnce of 2.
-		for (int n = 0; n <= newMax; n++){
+		// It places newMax fish: one or two with the default maxSpawnAtOnce of 2.
+		for (int n = 0; n < newMax; n++){
 			GameObject point = creationPoints[Random.Range(0,creationPoints.Length)];
 			GameObject newNPC = possibleNPCs[Random.Range(0,possibleNPCs.Count)] as GameObject;
 			// Local position is offset by up to 30 units on x and z.

@@ -58,18 +58,18 @@ public class FishTests : SceneTest {
 	[Fact]
 	public void ABatchComesEverySpawnTimeWhileFewerThanNpcsMaxFishAreNotCrying() {
 		foreach (pickup food in Find<pickup>()) food.gameObject.SetActive(false);
-		spawner.npcsMax = 2;
+		spawner.npcsMax = 1;
+		spawner.maxSpawnAtOnce = 1;
 		Run(6.9f);
 		Assert.Empty(Find<npc>());
 		Run(0.2f);
-		npc[] batch = Find<npc>();
-		Assert.InRange(batch.Length, 2, 3);
-		Assert.All(batch, fish => Assert.NotEqual("", fish.nameDisplay.text));
+		npc fish = Assert.Single(Find<npc>());
+		Assert.NotEqual("", fish.nameDisplay.text);
 		Run(7);
-		Assert.Equal(batch.Length, Find<npc>().Length);
-		foreach (npc fish in batch) Send(fish, "GetInsulted", 100);
+		Assert.Single(Find<npc>());
+		Send(fish, "GetInsulted", 100);
 		Run(0.1f);
-		Assert.InRange(Find<npc>().Length, batch.Length + 2, batch.Length + 3);
+		Assert.Equal(2, Find<npc>().Length);
 	}
 
 	[Fact]

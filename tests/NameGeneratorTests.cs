@@ -41,7 +41,7 @@ public class NameGeneratorTests {
 	[Fact]
 	public void GetNameIsARankThenAFirstAndALastName() {
 		Draw(names.getName, name => Assert.True(Before(name, " ", names.lastNames).SelectMany(rest => Before(rest, " ", names.firstNames))
-			.Any(rank => rank.StartsWith(" ") ? In(names.ranks, rank.Substring(1)) : Joined(rank, names.rankPrefixes, names.ranks, " ")), name));
+			.Any(rank => In(names.ranks, rank) || Joined(rank, names.rankPrefixes, names.ranks, " ")), name));
 	}
 
 	[Fact]
