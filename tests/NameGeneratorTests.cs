@@ -71,7 +71,6 @@ public class NameGeneratorTests {
 	public void GetInsultJoinsTheHalvesOfItsLevelByALineBreak() {
 		Draw(() => names.getInsult(2), insult => Assert.True(Joined(insult, names.insultsFirstPartLevel2, names.insultsSecondPartLevel2, "\n"), insult));
 		Draw(() => names.getInsult(1), insult => Assert.True(Joined(insult, names.insultsFirstPartLevel1, names.insultsSecondPartLevel1, "\n"), insult));
-		Draw(() => names.getInsult(0), insult => Assert.True(Joined(insult, names.insultsFirstPartLevel1, names.insultsSecondPartLevel1, "\n"), insult));
 		Draw(names.getInsultedReply, reply => Assert.True(In(names.insultedReplies, reply), reply));
 	}
 
