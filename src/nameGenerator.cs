@@ -210,23 +210,19 @@ public class nameGenerator {
 
 		// The rank already ends without a space, so the single space here separates it from the
 		// first name.
-		string generatedName = (getRank() + " " + getRandomString(firstNames) + " "  + getRandomString(lastNames));
-		return generatedName;
+		return getRank() + " " + getRandomString(firstNames) + " "  + getRandomString(lastNames);
 	}
 
 	public virtual string getPonyName(){
-		var generatedName = (getRandomString(ponyNames));
-		return generatedName;
+		return getRandomString(ponyNames);
 	}
 
 	public virtual string getCatName(){
-		var generatedName = (getRandomString(catNames));
-		return generatedName;
+		return getRandomString(catNames);
 	}
 
 	public virtual string getFishName(){
-		var generatedName = (getRandomString(fishNames));
-		return generatedName;
+		return getRandomString(fishNames);
 	}
 
 	/// <summary>
@@ -244,9 +240,7 @@ public class nameGenerator {
 	}
 
 	public virtual string getInsultedReply(){
-		string generatedInsult = "";
-		generatedInsult = getRandomString(insultedReplies);
-		return generatedInsult;
+		return getRandomString(insultedReplies);
 	}
 
 	/// <summary>
@@ -326,13 +320,11 @@ public class nameGenerator {
 	}
 
 	public virtual string getQuestLine(){
-		string generatedName = getRandomString(questLines);
-		return generatedName;
+		return getRandomString(questLines);
 	}
 
 	public virtual string getContemplation(){
-		string generatedName = getRandomString(contemplations);
-		return generatedName;
+		return getRandomString(contemplations);
 	}
 
 	/// <summary>
@@ -417,7 +409,7 @@ public class nameGenerator {
 						} else if (inputString == "Feet") {
 								firstHalf = getRandomString(equipmentFeet);
 						}										
-						generatedName = (prefix+" "+firstHalf);
+						generatedName = prefix+" "+firstHalf;
 			// A name that is too long keeps only the base word. Example: "Non-Euclidean Gauntlets"
 			// is 23 characters, so it becomes "Gauntlets".
 			if (generatedName.Length >= 16) {
@@ -431,18 +423,15 @@ public class nameGenerator {
 	/// blank.
 	/// </summary>
 	public virtual string getEnemy(){
-		string generatedName = string.Empty;
 		string firstHalf = string.Empty;
 		if(UnityEngine.Random.Range(0, 99)<100){
 			firstHalf = getRandomString(enemyPrefixes)+" ";
 		}
-		generatedName = (firstHalf+""+ getRandomString(enemies));
-		return generatedName;
+		return firstHalf+getRandomString(enemies);
 	}
 
 	public virtual string getBattleLine(){
-		string generatedName = getRandomString(battleLines);
-		return generatedName;
+		return getRandomString(battleLines);
 	}
 	
 	/// <summary>
@@ -454,14 +443,14 @@ public class nameGenerator {
 
 						string itemType = getRandomString(items);
 						string prefix = getRandomString(equipmentPrefixes);
-						generatedName = (itemType);
+						generatedName = itemType;
 						// Range(0,101) gives 0..100, so <75 is 75 of 101 values, about 74%. The
 						// prefixed form is kept only if it is under 15 characters. Example:
 						// "Legendary Harpsichord" is 21 characters, so it falls back to
 						// "Harpsichord".
 						if(UnityEngine.Random.Range(0, 101)<75){
 				
-								generatedName = (prefix + " " + itemType);
+								generatedName = prefix + " " + itemType;
 				if(generatedName.Length >= 15){
 									generatedName = itemType;
 				}
@@ -492,7 +481,6 @@ public class nameGenerator {
 	/// C#.
 	/// </summary>
 	public virtual string getShipName(){
-		string generatedName;
 		string headtag = getRandomString(shipTitles);
 		string prefix = null;
 		string shipname = getRandomString(shipNames);
@@ -513,15 +501,12 @@ public class nameGenerator {
 		}
 
 		// The title comes from getShipTitle, which draws on its own.
-		generatedName = getShipTitle()+" "+prefix+shipname+suffix;
-
-		return generatedName;
+		return getShipTitle()+" "+prefix+shipname+suffix;
 	}
 	/// <summary>
 	/// Same as getShipName without the leading title.
 	/// </summary>
 	public virtual string getShipNameSimple(){
-		string generatedName;
 		string prefix = null;
 		string shipname = getRandomString(shipNames);
 		string suffix = null;
@@ -537,9 +522,7 @@ public class nameGenerator {
 			}
 		}
 		
-		generatedName = prefix+shipname+suffix;
-		
-		return generatedName;
+		return prefix+shipname+suffix;
 	}
 	
 	/// <summary>
@@ -602,8 +585,7 @@ public class nameGenerator {
 	/// </summary>
 	private string getRandomString(Array inputArray){
 		// Appending "" turns the element into its string form.
-		string result = inputArray[UnityEngine.Random.Range(0, inputArray.length)]+"";
-		return result;
+		return inputArray[UnityEngine.Random.Range(0, inputArray.length)]+"";
 	}
 
 	/// <summary>
@@ -2852,8 +2834,7 @@ public class nameGenerator {
 		// to 9 and never 0. Example: " KQ-7". Duplicate codes are possible, which makes those
 		// suffixes more likely to be picked.
 		for(int i=0; i<50; i++){
-			var newsuffix = " ";
-			newsuffix = " "+getRandomString(alphabet)+getRandomString(alphabet)+"-"+getRandomString(numerals);
+			var newsuffix = " "+getRandomString(alphabet)+getRandomString(alphabet)+"-"+getRandomString(numerals);
 			shipSuffixes.Push(newsuffix);
 		}
 

@@ -232,8 +232,7 @@ public class shark : MonoBehaviour {
 	/// Compares squared distances; returns null when nothing has the tag.
 	/// </summary>
 	public GameObject FindClosestThing(string thing) {
-		GameObject[] things = null;
-		things = GameObject.FindGameObjectsWithTag(thing);
+		GameObject[] things = GameObject.FindGameObjectsWithTag(thing);
 		
 		GameObject closestThing = null;
 		float distance = Mathf.Infinity;

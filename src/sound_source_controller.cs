@@ -9,6 +9,6 @@ public class sound_source_controller : MonoBehaviour {
 		// Static flag is shared across all instances and scenes, so only the first Start spawns.
 		if ( sound_active )return;
 		sound_active = true ;
-		Object.Instantiate((Object)sound_prefab) ;
+		Object.Instantiate(sound_prefab) ;
 	}
 }
