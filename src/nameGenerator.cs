@@ -334,13 +334,13 @@ public class nameGenerator {
 	/// </summary>
 	public virtual string getPerk(){
 		string generatedName;
-		string firstHalf = getRandomString(perks);
-		string secondHalf = getRandomString(equipmentPrefixes);
-		generatedName = firstHalf;
+		string perk = getRandomString(perks);
+		string prefix = getRandomString(equipmentPrefixes);
+		generatedName = perk;
 		if(UnityEngine.Random.Range(0,99)<100){
-			generatedName = secondHalf+" "+firstHalf;
+			generatedName = prefix+" "+perk;
 			if(generatedName.Length >= 32){
-				generatedName = firstHalf;
+				generatedName = perk;
 			}
 		}
 		// Both lists are reshuffled after every call, so their order keeps changing between calls.
@@ -382,38 +382,38 @@ public class nameGenerator {
 	/// The slot must match one of the ten names exactly, including case. Any other slot leaves the
 	/// base word empty, so the result is just the prefix followed by a space.
 	/// </summary>
-	public virtual string getEquipment(string inputString){
+	public virtual string getEquipment(string slot){
 		string generatedName = string.Empty;
 		// Repeats the draw until the name is 1 to 15 characters.
 		while (generatedName.Length <= 0 || generatedName.Length >= 16) {
-						string firstHalf= string.Empty;
+						string baseWord= string.Empty;
 						string prefix = getRandomString(equipmentPrefixes);
-						if (inputString == "Head") {
-								firstHalf = getRandomString(equipmentHead);
-						} else if (inputString == "Neck") {
-								firstHalf = getRandomString(equipmentNeck);
-						} else if (inputString == "Chest") {
-								firstHalf = getRandomString(equipmentChest);
-						} else if (inputString == "Back") {
-								firstHalf = getRandomString(equipmentBack);
-						} else if (inputString == "Hands") {
-								firstHalf = getRandomString(equipmentHands);
-						} else if (inputString == "Finger") {
-								firstHalf = getRandomString(equipmentFinger);
-						} else if (inputString == "Weapon") {
-								firstHalf = getRandomString(equipmentWeapon);
-						} else if (inputString == "Belt") {
-								firstHalf = getRandomString(equipmentBelt);
-						} else if (inputString == "Legs") {
-								firstHalf = getRandomString(equipmentLegs);
-						} else if (inputString == "Feet") {
-								firstHalf = getRandomString(equipmentFeet);
+						if (slot == "Head") {
+								baseWord = getRandomString(equipmentHead);
+						} else if (slot == "Neck") {
+								baseWord = getRandomString(equipmentNeck);
+						} else if (slot == "Chest") {
+								baseWord = getRandomString(equipmentChest);
+						} else if (slot == "Back") {
+								baseWord = getRandomString(equipmentBack);
+						} else if (slot == "Hands") {
+								baseWord = getRandomString(equipmentHands);
+						} else if (slot == "Finger") {
+								baseWord = getRandomString(equipmentFinger);
+						} else if (slot == "Weapon") {
+								baseWord = getRandomString(equipmentWeapon);
+						} else if (slot == "Belt") {
+								baseWord = getRandomString(equipmentBelt);
+						} else if (slot == "Legs") {
+								baseWord = getRandomString(equipmentLegs);
+						} else if (slot == "Feet") {
+								baseWord = getRandomString(equipmentFeet);
 						}										
-						generatedName = prefix+" "+firstHalf;
+						generatedName = prefix+" "+baseWord;
 			// A name that is too long keeps only the base word. Example: "Non-Euclidean Gauntlets"
 			// is 23 characters, so it becomes "Gauntlets".
 			if (generatedName.Length >= 16) {
-								generatedName = firstHalf;
+								generatedName = baseWord;
 						}
 				}
 		return generatedName;
@@ -468,9 +468,9 @@ public class nameGenerator {
 						equipmentSlot.Push ("Belt");
 						equipmentSlot.Push ("Legs");
 						equipmentSlot.Push ("Feet");
-						string random= getRandomString(equipmentSlot);
+						string slot= getRandomString(equipmentSlot);
 
-				generatedName = getEquipment(random);
+				generatedName = getEquipment(slot);
 
 				}
 		return generatedName;
@@ -549,15 +549,15 @@ public class nameGenerator {
 		if(UnityEngine.Random.Range(0, 101)<5){
 			title = getRandomString(shipTitles);
 		}else{
-			string tempstring = string.Empty;
+			string letters = string.Empty;
 			// The loop bound is rolled again on every pass. Range(2,4) returns only 2 or 3, so
 			// passes 0 and 1 always run, and pass 2 runs only if that roll gives 3. The result is
 			// two or three letters, for example "QX" or "QXR".
 			for(int i=0; i<UnityEngine.Random.Range(2,4); i++){
-				tempstring = tempstring + getRandomString(alphabet);
+				letters = letters + getRandomString(alphabet);
 			}
 
-			title = tempstring;
+			title = letters;
 		}
 
 		return title;

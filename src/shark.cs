@@ -181,11 +181,11 @@ public class shark : MonoBehaviour {
 		yield break;
 	}
 	
-	Rect rect_adapt(int a, int b, int c, int d)
+	Rect rect_adapt(int x, int y, int width, int height)
 	{
 		// Scales a rect laid out for a 960x640 screen; with integer division, 10 at a width of 480
 		// becomes 5.
-		return new Rect (a*Screen.width/960, b*Screen.height/640, c*Screen.width/960, d*Screen.height/640);
+		return new Rect (x*Screen.width/960, y*Screen.height/640, width*Screen.width/960, height*Screen.height/640);
 	}
 	
 	/// <summary>

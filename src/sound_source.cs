@@ -8,7 +8,7 @@ public class sound_source : MonoBehaviour {
 	
 	float volume = 1;
 	
-	bool can_switch = false;
+	bool has_switched = false;
 	
 	/// <summary>
 	/// Kept across scene loads so the music keeps playing through reloads.
@@ -26,14 +26,14 @@ public class sound_source : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		if (Input.GetKey(KeyCode.M)) StartCoroutine(switch_music_off());
+		if (Input.GetKey(KeyCode.M)) StartCoroutine(switch_music());
 	}
 	
-	IEnumerator switch_music_off () {
-		// can_switch debounces the key for 0.3 seconds so a held M does not toggle every frame.
-		if (can_switch) yield break;
+	IEnumerator switch_music () {
+		// has_switched debounces the key for 0.3 seconds so a held M does not toggle every frame.
+		if (has_switched) yield break;
 	
-		can_switch = true;
+		has_switched = true;
 		if (music_on){
 			music_on = false;
 			audio.volume = 0;
@@ -45,7 +45,7 @@ public class sound_source : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(0.3f);
-		can_switch = false;
+		has_switched = false;
 		yield break;
 	}
 }
